@@ -1,0 +1,10 @@
+namespace TelroTo.Core.Interfaces.Proxies.SecurityCenterProxy.Models
+{
+    public class LPRUnit : Unit
+    {
+        public LPRUnit()
+        {
+            EntityType = EntityType.LprUnits;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TelroTo.Core.Interfaces.Proxies.SecurityCenterProxy.Models
+{
+    public class AccessControlUnit : Unit
+    {
+        public AccessControlUnit()
+        {
+        }
+    }
+}

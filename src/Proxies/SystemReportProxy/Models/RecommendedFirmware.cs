@@ -1,0 +1,13 @@
+namespace TelroTo.Core.Interfaces.Proxies.SystemReportProxy.Models
+{
+    public class RecommendedFirmware
+    {
+        public string Manufacturer { get; set; }
+        public string ModelName { get; set; }
+        public string OriginalFirmwareVersion { get; set; }
+        public string FirmwareVersion { get; set; }
+        public RecFirmwareStatus Status { get; set; }
+        public string StatusText { get; set; }
+        public string FallbackText { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace TelroTo.Core.Interfaces.Proxies.SecurityCenterProxy.Models
+{
+    public enum RecFirmwareStatus
+    {
+        Unknown,
+        Latest,
+        Optional,
+        Recommended,
+        Critical,
+        Custom
+    }
+}
