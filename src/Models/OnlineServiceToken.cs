@@ -1,6 +1,6 @@
 #region Imports
 
-using System.IdentityModel.Tokens;
+using System.IdentityModel.Tokens.Jwt;
 
 #endregion
 

@@ -1,5 +1,5 @@
 using TelroTo.Core.Interfaces.Proxies.AuthenticationProxy.Models;
-using System.IdentityModel.Tokens;
+using System.IdentityModel.Tokens.Jwt;
 
 namespace TelroTo.Core.Interfaces.Proxies
 {

@@ -4,7 +4,7 @@ namespace TelroTo.Core.Interfaces.Proxies.SystemReportProxy.Models
 {
     public class GusLog
     {
-        public Modules ModuleId { get; set; }
+        public Common.Modules ModuleId { get; set; }
         public LogSeverityLevel Level { get; set; }
         public string Message { get; set; }
         public string InnerMessage { get; set; }

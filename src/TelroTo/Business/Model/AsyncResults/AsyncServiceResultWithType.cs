@@ -1,0 +1,6 @@
+namespace TelroTo.Business.Model.AsyncResults
+{
+    public class AsyncServiceResultWithType<T>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelroTo.Business.Model.Events
+{
+    public class ItemInstallationProgressArgs
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelroTo.Business.Model.Items
+{
+    public class DownloadDetail
+    {
+    }
+}

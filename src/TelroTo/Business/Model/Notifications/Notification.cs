@@ -1,0 +1,6 @@
+namespace TelroTo.Business.Model.Notifications
+{
+    public class Notification
+    {
+    }
+}

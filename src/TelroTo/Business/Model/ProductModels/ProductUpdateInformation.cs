@@ -1,0 +1,6 @@
+namespace TelroTo.Business.Model.ProductModels
+{
+    public class ProductUpdateInformation
+    {
+    }
+}

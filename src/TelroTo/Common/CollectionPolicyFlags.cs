@@ -1,0 +1,8 @@
+namespace TelroTo.Common
+{
+    public enum CollectionPolicyFlags
+    {
+        CustomerPolicyOnly,
+        CopyRightPolicy
+    }
+}

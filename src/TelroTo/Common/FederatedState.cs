@@ -1,0 +1,7 @@
+namespace TelroTo.Common
+{
+    public enum FederatedState
+    {
+        Both
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelroTo.Common
+{
+    public enum InstalledSoftwareType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelroTo.Common.Models
+{
+    public class DownloadSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelroTo.Modules
+{
+    public interface IService
+    {
+    }
+}
