@@ -17,7 +17,7 @@ namespace UnitsReport
             {
                 units = JsonConvert.DeserializeObject<List<VideoUnit>>(File.ReadAllText(args[0]));
             }
-            catch (JsonSerializationException e)
+            catch (JsonException e)
             {
                 Console.Error.WriteLine(e.Message);
                 return 1;

@@ -27,6 +27,14 @@ namespace TelroTo.Core.Interfaces.Tests
         }
 
         [Fact]
+        public void VideoUnitAddressIsTheUnitAddress()
+        {
+            Unit unit = JsonConvert.DeserializeObject<VideoUnit>(@"{ ""IPAddress"": ""10.0.0.7"" }");
+
+            Assert.Equal("10.0.0.7", unit.IPAddress);
+        }
+
+        [Fact]
         public void UnknownEntityTypeNameIsRefused()
         {
             Assert.Throws<JsonSerializationException>(

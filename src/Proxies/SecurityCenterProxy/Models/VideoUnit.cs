@@ -15,6 +15,6 @@ namespace TelroTo.Core.Interfaces.Proxies.SecurityCenterProxy.Models
         public string ConnectionAddress { get; set; }
         public string HostName { get; set; }
         public string WebPage { get; set; }
-        public string IPAddress { get; set; }
+        public new string IPAddress { get => base.IPAddress; set => base.IPAddress = value; }
     }
 }
