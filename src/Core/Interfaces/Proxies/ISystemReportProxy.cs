@@ -8,7 +8,7 @@ namespace TelroTo.Core.Interfaces.Proxies
     {
         bool SubmitInventoryReport(InventoryReport inventoryReport);
 
-        bool SubmitMachineReport(MachineReport inventoryReport);
+        bool SubmitMachineReport(MachineReport machineReport);
 
         SystemReportProxy.Models.RecommendedFirmwareReport GetRecommendedFirmwareReport(FirmwareReport firmwareReport);
 
