@@ -66,7 +66,7 @@ namespace TelroTo.Core.Interfaces.Proxies.SecurityCenterProxy.Models
         ArchivedStream = 60,
         HardwareUnits = 61,
         ParkingZones = 62,
-        @ParkingRules = 63,
+        ParkingRules = 63,
         FusionStream = 64,
     }
 }
