@@ -1,8 +1,3 @@
-#region References
-
-
-#endregion
-
 namespace TelroTo.Core.Interfaces.Models
 {
     public class MachineReport
