@@ -15,6 +15,5 @@ namespace TelroTo.Core.Interfaces.Proxies.SecurityCenterProxy.Models
         public string ConnectionAddress { get; set; }
         public string HostName { get; set; }
         public string WebPage { get; set; }
-        public new string IPAddress { get => base.IPAddress; set => base.IPAddress = value; }
     }
 }
